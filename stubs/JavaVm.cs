@@ -25,9 +25,9 @@ namespace JavaStandIn
 
 		public string Name { get; }
 
-		public JavaClass? Super { get; }
+		internal JavaClass? Super { get; }
 
-		public string SimpleName => Name.Substring (Name.LastIndexOf ('/') + 1);
+		internal string SimpleName => Name.Substring (Name.LastIndexOf ('/') + 1);
 
 		internal IntPtr Handle { get; }
 
@@ -119,7 +119,7 @@ namespace JavaStandIn
 			return handle;
 		}
 
-		public static JavaObject? Get (IntPtr handle) => handle == IntPtr.Zero ? null : (JavaObject) handles [handle];
+		internal static JavaObject? Get (IntPtr handle) => handle == IntPtr.Zero ? null : (JavaObject) handles [handle];
 
 		public static JavaObject Of (IJavaObject peer) => Get (peer.Handle)!;
 
@@ -128,7 +128,7 @@ namespace JavaStandIn
 		internal static JavaClass FindClass (string name) =>
 			classes.TryGetValue (name, out var type) ? type : throw new TypeLoadException ("No class " + name);
 
-		public static JavaObject NewString (string text) => new JavaObject (classes ["java/lang/String"], text);
+		internal static JavaObject NewString (string text) => new JavaObject (classes ["java/lang/String"], text);
 
 		internal static JavaObject Allocate (JavaClass type) => new JavaObject (type);
 
