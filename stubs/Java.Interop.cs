@@ -133,18 +133,16 @@ namespace Java.Interop
 			return Jvm.Get (self.PeerReference.Handle)!;
 		}
 
-		static string Name (string encodedMember) => encodedMember.Substring (0, encodedMember.IndexOf ('.'));
-
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
-			new JniObjectReference (Jvm.HandleOf (Field (encodedMember, self).Read (Name (encodedMember), null)));
+			new JniObjectReference (Jvm.HandleOf (Field (encodedMember, self).Read (Jvm.MemberName (encodedMember), null)));
 
 		public long GetInt64Value (string encodedMember, IJavaPeerable self) =>
-			(long) Field (encodedMember, self).Read (Name (encodedMember), 0L)!;
+			(long) Field (encodedMember, self).Read (Jvm.MemberName (encodedMember), 0L)!;
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
-			Field (encodedMember, self).Values [Name (encodedMember)] = Jvm.Get (value.Handle);
+			Field (encodedMember, self).Values [Jvm.MemberName (encodedMember)] = Jvm.Get (value.Handle);
 
 		public void SetValue (string encodedMember, IJavaPeerable self, long value) =>
-			Field (encodedMember, self).Values [Name (encodedMember)] = value;
+			Field (encodedMember, self).Values [Jvm.MemberName (encodedMember)] = value;
 	}
 }

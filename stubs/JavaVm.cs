@@ -160,6 +160,8 @@ namespace JavaStandIn
 			}
 		}
 
+		internal static string MemberName (string id) => id.Substring (0, id.IndexOf ('.'));
+
 		static char ReturnType (string signature) => signature [signature.IndexOf (')') + 1];
 
 		internal static unsafe object?[] Arguments (string signature, JniArgumentValue* parameters) =>
@@ -207,7 +209,7 @@ namespace JavaStandIn
 
 		static object? Run (JavaObject self, JavaClass declaring, string id, object?[] args)
 		{
-			var name = id.Substring (0, id.IndexOf ('.'));
+			var name = MemberName (id);
 			object? fallback = ReturnType (id) switch { 'I' => 0, 'Z' => false, 'J' => 0L, _ => null };
 			if (name == "getLogTag")
 				return NewString (declaring.SimpleName);
