@@ -47,8 +47,9 @@ namespace Java.Lang
 			where T : class, IJavaObject =>
 			GetObject<T> (handle, transfer);
 
-		// The wrapper already tied to the Java object, else a new one made through T's
-		// activation constructor; a zero handle, Java's null, gives null.
+		// The wrapper already tied to the Java object, else a new one made through the activation
+		// constructor of the binding of its Java class (as the runtime's type map), or of T where
+		// that binding is not a T; a zero handle, Java's null, gives null.
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer)
 			where T : class, IJavaObject
 		{
@@ -57,7 +58,8 @@ namespace Java.Lang
 				return null;
 			if (target.Peer is T peer)
 				return peer;
-			return (T) Activator.CreateInstance (typeof (T), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null)!;
+			var type = Jvm.BindingOf (target.Class);
+			return (T) Activator.CreateInstance (type != null && typeof (T).IsAssignableFrom (type) ? type : typeof (T), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null)!;
 		}
 	}
 }

@@ -225,6 +225,22 @@ namespace JavaStandIn
 			return fallback;
 		}
 
+		// The binding of a Java class or of its nearest superclass that has one: the class with its
+		// [Register] in Mono.Android or in an assembly that references it.
+		internal static Type? BindingOf (JavaClass? type)
+		{
+			var bindings = AppDomain.CurrentDomain.GetAssemblies ()
+				.Where (a => a == typeof (Jvm).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == typeof (Jvm).Assembly.GetName ().Name))
+				.SelectMany (a => a.GetTypes ()).Where (t => t.IsClass).ToArray ();
+			for (; type != null; type = type.Super) {
+				var name = type.Name;
+				var bound = bindings.FirstOrDefault (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == name);
+				if (bound != null)
+					return bound;
+			}
+			return null;
+		}
+
 		// The Java class of a managed type: a binding's own class, or for a managed subclass a Java
 		// subclass whose natives are its overrides. Each override is found through the [Register] of
 		// the nearest member it overrides that has one, and that member's connector is called on

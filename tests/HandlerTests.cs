@@ -24,7 +24,8 @@ namespace Galvorio.Tests
 			public override int AudioFocusType { get => 41; set => heard.Add ($"AudioFocusType={value}"); }
 			public override bool IsLoading => true;
 			public override void Code (int p0, int p1, string p2, bool p3) => heard.Add ($"Code({p0}, {p1}, {p2}, {p3})");
-			public override void SetLogo (View p0, int p1) => heard.Add ($"SetLogo({Jvm.Of (p0)}, {p1})");
+			public View Received;
+			public override void SetLogo (View p0, int p1) => heard.Add ($"SetLogo({(Received = p0).GetType ().Name} {Jvm.Of (p0)}, {p1})");
 			public override void V () => heard.Add ("V()");
 		}
 
@@ -65,7 +66,9 @@ namespace Galvorio.Tests
 			Jvm.Call (java, "setAudioFocusType.(I)V", 9);
 			Assert.Equal (true, Jvm.Call (java, "isLoading.()Z"));
 			Jvm.Call (java, "Code.(IILjava/lang/String;Z)V", 1, 2, "four", true);
-			Jvm.Call (java, "setLogo.(Landroid/view/View;I)V", Jvm.Of (linked.AdLabel), 6);
+			// A child that C# has not read yet gets the wrapper of its Java class, kept for later reads.
+			Jvm.Call (java, "setLogo.(Landroid/view/View;I)V", Jvm.Of (linked).Values ["AdLabel"], 6);
+			Assert.Same (splash.Received, linked.AdLabel);
 			Jvm.Call (java, "V.()V");
 			var pro = Jvm.Of (new Pro (context));
 			Jvm.Call (pro, "Code.(ZI)V", false, 7);
@@ -75,7 +78,7 @@ namespace Galvorio.Tests
 			Assert.Equal ("Managed", ((JavaObject) Jvm.Call (Jvm.Of (new Surface (context)), "getLogTag.()Ljava/lang/String;")).Text);
 
 			Assert.Equal (new [] {
-				$"AdSlotParam={Jvm.Of (slot)}", "AudioFocusType=9", "Code(1, 2, four, True)", $"SetLogo({Jvm.Of (linked.AdLabel)}, 6)", "V()",
+				$"AdSlotParam={Jvm.Of (slot)}", "AudioFocusType=9", "Code(1, 2, four, True)", $"SetLogo(PPSLabelView {Jvm.Of (linked.AdLabel)}, 6)", "V()",
 				"Code(False, 7)", "SetDesc(desc)", "SetDesc(null)", "SetTrackEnabled(True)" }, heard);
 			Assert.Single (java.Calls);
 			Assert.False (Jvm.Call (java, "isLoaded.()Z") as bool?);
