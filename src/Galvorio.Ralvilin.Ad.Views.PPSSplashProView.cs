@@ -75,7 +75,7 @@ namespace Galvorio.Ralvilin.Ad.Views
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null context reaches Java as null.
-				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) p0) == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// Passing GetType() rather than this class lets a managed subclass get an instance
 				// of its own Java type.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
@@ -104,8 +104,8 @@ namespace Galvorio.Ralvilin.Ad.Views
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) p0) == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object?) p1) == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue (p1 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __args);
@@ -128,8 +128,8 @@ namespace Galvorio.Ralvilin.Ad.Views
 
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [3];
-				__args [0] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object) p0) == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new global::Java.Interop.JniArgumentValue (((global::Java.Lang.Object?) p1) == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue (p1 == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
