@@ -37,8 +37,8 @@ namespace Galvorio.Ralvilin.Ad.Views
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		protected override global::System.IntPtr ThresholdClass {
 			// The runtime compares the instance's managed type with ThresholdType. When they
-			// differ, a managed subclass may override a method, so calls are dispatched virtually
-			// instead of straight to this class's implementation.
+			// differ, the instance is a managed subclass, so calls go non-virtually to this
+			// class's Java implementation and a base call in an override does not loop back.
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -35,7 +35,7 @@ namespace Galvorio.Ralvilin.Ad.Views
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		protected override global::System.IntPtr ThresholdClass {
 			// Together with ThresholdType, this lets the runtime see when the instance is a
-			// managed subclass and dispatch calls virtually, so overrides are honoured.
+			// managed subclass and call this Java class non-virtually, so overrides do not loop.
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

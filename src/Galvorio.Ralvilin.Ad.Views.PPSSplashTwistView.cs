@@ -35,7 +35,7 @@ namespace Galvorio.Ralvilin.Ad.Views
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		protected override global::System.IntPtr ThresholdClass {
 			// Together with ThresholdType, this lets the runtime tell when the instance is a
-			// managed subclass, so calls are dispatched virtually.
+			// managed subclass, so calls go non-virtually to this Java class.
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
