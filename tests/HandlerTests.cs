@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Galvorio.Tests
 {
-	// Job 11: the SDK's Java code reaches a managed subclass's overrides through the n_* handlers.
+	// The SDK's Java code reaches a managed subclass's overrides through the n_* handlers.
 	public class HandlerTests
 	{
 		readonly Context context = new Context ();

@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Galvorio.Tests
 {
-	// Jobs 1-10 of GUIDE.md, through the bindings, on the stand-in Java VM.
-	public class JobTests
+	// Each view's constructors, properties and methods, through the bindings, on the stand-in Java VM.
+	public class ViewTests
 	{
 		readonly Context context = new Context ();
 		readonly Attributes attributes = new Attributes ();
